@@ -39,4 +39,11 @@ public static class Scene
 	{
 		return c.mas_fishka_left[row * 2 + 1].GetComponent<sc01_fishka_side_class>().color_index;
 	}
+
+	/// <summary>Leaves one ball on the board and slides the matching piece next to it, which empties the board.</summary>
+	public static void ClearLastBall(sc01_control_class c)
+	{
+		Board(c, 41, LeftFront(c, 3));
+		Program.ClickSide("left", 3);
+	}
 }

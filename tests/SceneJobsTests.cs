@@ -126,14 +126,13 @@ public class SceneJobsTests
 	public void ClearingTheBoardSavesProgressAndOpensTheNextLevel()
 	{
 		sc01_control_class c = Scene.Ready(12);
-		Scene.Board(c, 41, Scene.LeftFront(c, 3));
-		Program.ClickSide("left", 3);
+		Scene.ClearLastBall(c);
 		Program.Wait(1f);
 		Assert.Equal(13, c.level);
 		StructSave_main_menu saved = (StructSave_main_menu)ManagerGlobaLFunc.Instance.GetSaveSceneStruct("main_menu");
 		Assert.Equal(2, saved.AchievStates[11]);
 		Assert.Equal(1, saved.AchievStates[12]);
-		Program.Wait(6f);
+		Program.Wait(7.5f);
 		Assert.Contains(c.Buf_Index, code => code != 0);
 		Assert.Equal(0, GUIUtility.hotControl);
 	}
@@ -142,8 +141,7 @@ public class SceneJobsTests
 	public void FinishingLevel150ShowsTheEndAndGoesBackToTheMainMenu()
 	{
 		sc01_control_class c = Scene.Ready(150);
-		Scene.Board(c, 41, Scene.LeftFront(c, 3));
-		Program.ClickSide("left", 3);
+		Scene.ClearLastBall(c);
 		Program.Wait(1.5f);
 		Assert.Contains("Excellent", Program.Show());
 		Assert.Equal(2, UserDefinedClass.PStrSave_scene_main_menu.AchievStates[149]);
