@@ -18,8 +18,6 @@ namespace UnityEngine
         public Vector2(float x, float y) { this.x = x; this.y = y; }
 
         public static Vector2 zero { get { return new Vector2(0f, 0f); } }
-
-        public override string ToString() { return "(" + x.ToString("0.00", CultureInfo.InvariantCulture) + ", " + y.ToString("0.00", CultureInfo.InvariantCulture) + ")"; }
     }
 
     public struct Vector3
@@ -82,9 +80,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        private static System.Random generator = new System.Random();
-
-        public static void InitState(int seed) { generator = new System.Random(seed); }
+        private static readonly System.Random generator = new System.Random();
 
         /// <summary>The integer form leaves max out.</summary>
         public static int Range(int min, int max) { return max <= min ? min : generator.Next(min, max); }
