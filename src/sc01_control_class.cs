@@ -342,10 +342,18 @@ public class sc01_control_class : MonoBehaviour {
 	{
 		int i;
 		int sum=0;
+		// Cells with colour 1–5 that each item may take, so a draw below always finds one.
+		int free_bomba=0;
+		int free_kill=0;
 		for(i=0;i<=168;i++)
 		{
 			if(Buf_Index[i]!=6)
 			{sum=sum+Buf_Index[i];}
+			if(Buf_Index[i]>=1 && Buf_Index[i]<=5)
+			{
+				if(i!=kill_place){free_bomba++;}
+				if(i!=bomba_place){free_kill++;}
+			}
 		}
 		// The sum leaves out kirpich (6), so 0 means no coloured cells remain. Returning here also
 		// skips the Invoke at the end, so this timer chain stops.
@@ -359,7 +367,7 @@ public class sc01_control_class : MonoBehaviour {
 		int ver=Random.Range(0,10);
 		if(ver!=0)
 		{
-			if(bomba_est==0)
+			if(bomba_est==0 && free_bomba>0)
 			{
 				bomba_place=Random.Range(0,169);
 				// Draws cells until it hits one holding colour 1–5 that is not the kill cell.
@@ -379,7 +387,7 @@ public class sc01_control_class : MonoBehaviour {
 		{
 			if(max_color==2)
 			{
-				if(bomba_est==0)
+				if(bomba_est==0 && free_bomba>0)
 				{
 					bomba_place=Random.Range(0,169);
 					while(Buf_Index[bomba_place]<1 ||  Buf_Index[bomba_place]>5 || bomba_place==kill_place )
@@ -394,7 +402,7 @@ public class sc01_control_class : MonoBehaviour {
 			}
 			else
 			{
-				if(color_kill_est==0)
+				if(color_kill_est==0 && free_kill>0)
 				{
 					kill_place=Random.Range(0,169);
 					// Same draw as for the bomba, and it also keeps clear of the current bomba

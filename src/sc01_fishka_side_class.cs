@@ -71,11 +71,10 @@ public class sc01_fishka_side_class : MonoBehaviour
 			for(int i=0;i<k1;i++)
 			{
 				// Random.Range with ints excludes the upper bound, so picks span 0–168. A pick
-				// must be non-empty and not the kill or bomb cell. Every cell counted above
-				// qualifies, so the retry loop ends whenever k1 > 0. The same cell can be picked
-				// more than once.
+				// must hold colour 1–5 and not be the kill or bomb cell, as counted above, so
+				// the retry loop ends whenever k1 > 0. The same cell can be picked more than once.
 				int kkk = Random.Range(0,169);
-				while(Pcntr.Buf_Index[kkk] == 0 || (kkk == Pcntr.kill_place || kkk == Pcntr.bomba_place))
+				while(Pcntr.Buf_Index[kkk] < 1 || Pcntr.Buf_Index[kkk] > 5 || (kkk == Pcntr.kill_place || kkk == Pcntr.bomba_place))
 				{
 					kkk = Random.Range(0,169);
 				}
@@ -99,17 +98,16 @@ public class sc01_fishka_side_class : MonoBehaviour
 		}
 		if(coll.gameObject.GetComponent<sc01_rassada_class>() != null)
 		{
-			// The counter grows by 10 even when fewer than 10 empty cells exist, while only k1
-			// lights are sent.
-			Pcntr.num_new_balls += 10;
 			int kkk;
 			int num_check;
 			int k1 = 0;
 			// Indices 14–154 minus columns 0 and 12 cover rows 1–11, columns 1–11. Example: 27 is
-			// row 2, column 1 and counts if empty; 25 is column 12 and is skipped.
+			// row 2, column 1 and counts if empty; 25 is column 12 and is skipped. Only the cells
+			// that the pick below accepts are counted, so it always finds one.
 			for(int i=14;i<155;i++)
 			{
-				if(Pcntr.Buf_Index[i] == 0 && i%13 != 0 && i%13 != 12)
+				if(Pcntr.Buf_Index[i] == 0 && i%13 != 0 && i%13 != 12 && i != Pcntr.grib_place && i != index_next
+				   && System.Array.IndexOf(Pcntr.mas_rassada_place, i, 0, Pcntr.num_rassada) < 0)
 				{
 					k1++;
 				}
@@ -118,6 +116,7 @@ public class sc01_fishka_side_class : MonoBehaviour
 			{
 				k1 = 10;
 			}
+			Pcntr.num_new_balls += k1;
 			for(int i=0;i<k1;i++)
 			{
 				int flag = 0;

@@ -146,7 +146,7 @@ public class sc01_help_class : MonoBehaviour
                         }
                         txtMsh.text = firstStepinRow;
 
-                        if (meshRend.bounds.size.x < maxSizeHelpTextMg)
+                        if (meshRend.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -218,7 +218,7 @@ public class sc01_help_class : MonoBehaviour
                         }
                         txtMsh.text = firstStepinRow;
 
-                        if (meshRend.bounds.size.x < maxSizeHelpTextMg)
+                        if (meshRend.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -286,7 +286,7 @@ public class sc01_help_class : MonoBehaviour
                         }
                         txtMsh.text = firstStepinRow;
 
-                        if (meshRend.bounds.size.x < maxSizeHelpTextMg)
+                        if (meshRend.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -354,7 +354,7 @@ public class sc01_help_class : MonoBehaviour
                         }
                         txtMsh.text = firstStepinRow;
 
-                        if (meshRend.bounds.size.x < maxSizeHelpTextMg)
+                        if (meshRend.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;
@@ -422,7 +422,7 @@ public class sc01_help_class : MonoBehaviour
                         }
                         txtMsh.text = firstStepinRow;
 
-                        if (meshRend.bounds.size.x < maxSizeHelpTextMg)
+                        if (meshRend.bounds.size.x < maxSizeHelpTextMg || string.IsNullOrEmpty(secondStepinRow))
                         {
                             j++;
                             secondStepinRow = firstStepinRow;

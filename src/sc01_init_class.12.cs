@@ -561,7 +561,7 @@ public partial class sc01_init_class : MonoBehaviour {
         Pcntr.Buf_Index[41] = 3;
         Pcntr.Buf_Index[43] = 3;
         Pcntr.Buf_Index[50] = 3;
-        Pcntr.Buf_Index[22] = 3;
+        Pcntr.Buf_Index[55] = 3;
         Pcntr.Buf_Index[62] = 3;
         Pcntr.Buf_Index[74] = 3;
         Pcntr.Buf_Index[94] = 3;

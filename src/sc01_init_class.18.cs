@@ -825,7 +825,7 @@ public partial class sc01_init_class : MonoBehaviour
 		Pcntr.Buf_Index[149] = 2;
 		Pcntr.Buf_Index[158] = 2;
 		Pcntr.Buf_Index[164] = 2;
-		Pcntr.Buf_Index[166] = 2;
+		Pcntr.Buf_Index[166] = 3;
 		//3 столбец
 		Pcntr.Buf_Index[4] = 3;
 		// Code 3 starts at columns 4 and 10 in row 0 and moves to columns 0 and 6 (13 and 19) in

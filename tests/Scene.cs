@@ -46,4 +46,10 @@ public static class Scene
 		Board(c, 41, LeftFront(c, 3));
 		Program.ClickSide("left", 3);
 	}
+
+	/// <summary>Runs game steps and tells whether they ended within 20 s of real time, so a hang fails the test.</summary>
+	public static bool Ends(System.Action steps)
+	{
+		return System.Threading.Tasks.Task.Run(steps).Wait(20000);
+	}
 }

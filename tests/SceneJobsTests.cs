@@ -27,6 +27,10 @@ public class SceneJobsTests
 		c = Scene.Open(0, 3);
 		Program.Wait(0.1f);
 		Assert.Equal(3, c.level);
+
+		c = Scene.Open(77);
+		Program.Wait(1.5f);
+		Assert.Equal(3, c.Buf_Index[55]);
 	}
 
 	[Fact]
@@ -84,7 +88,7 @@ public class SceneJobsTests
 	{
 		sc01_control_class c = Scene.Ready();
 		List<int> cells = new List<int>();
-		for(int i = 0; i < 13; i++) { cells.Add(i); cells.Add(1 + i % 2); cells.Add(156 + i); cells.Add(1 + i % 2); }
+		for(int i = 0; i < 13; i++) { cells.Add(i); cells.Add(1 + i % 2); cells.Add(156 + i); cells.Add(1 + i % 2); cells.Add(13 + i); cells.Add(6); cells.Add(143 + i); cells.Add(6); }
 		Scene.Board(c, cells.ToArray());
 		c.grib_est = 0;
 		c.Invoke("sc01_generate_grib", 0f);
@@ -94,9 +98,10 @@ public class SceneJobsTests
 		Program.Wait(3f);
 		Assert.Equal(200, c.grib_place);
 		Assert.Contains("light2", Engine.soundsPlayed);
-		int left = 0;
-		for(int i = 0; i < 169; i++) if(c.Buf_Index[i] != 0) left++;
+		int left = 0, kirpich = 0;
+		for(int i = 0; i < 169; i++) if(c.Buf_Index[i] == 6) kirpich++; else if(c.Buf_Index[i] != 0) left++;
 		Assert.True(left < 26);
+		Assert.Equal(26, kirpich);
 		Assert.Equal(0, c.num_new_balls);
 		Assert.Empty(GameObject.FindGameObjectsWithTag("Minigame_fishka"));
 	}
@@ -118,6 +123,28 @@ public class SceneJobsTests
 		Assert.Equal(10, added);
 		Assert.Contains("shariki", Engine.soundsPlayed);
 		Program.Wait(4f);
+		Assert.Equal(0, c.num_new_balls);
+		Assert.Equal(0, GUIUtility.hotControl);
+	}
+
+	[Fact]
+	public void ARassadaWithOnlyItsOwnCellAndTheLandingCellFreeSendsNoLights()
+	{
+		sc01_control_class c = Scene.Ready();
+		Scene.Board(c, 0, 6, 168, 6);
+		c.rassada_est = 0;
+		c.num_rassada_max = 5;
+		c.Invoke("sc01_generate_rassada", 0f);
+		Program.Wait(0.5f);
+		int place = c.rassada_place / 13 * 13 + 1;
+		GameObject.FindGameObjectsWithTag("Minigame_fishka")[0].transform.position = new Vector3(c.Xpos_kletka[place], c.Ypos_kletka[place], 185f);
+		c.mas_rassada_place[0] = place;
+		List<int> cells = new List<int>();
+		for(int i = 0; i < 169; i++) if(i < place - 1 || i > place + 1) { cells.Add(i); cells.Add(6); }
+		Scene.Board(c, cells.ToArray());
+		Assert.True(Scene.Ends(() => { Program.ClickSide("left", place / 13); Program.Wait(2f); }));
+		Assert.Contains("shariki", Engine.soundsPlayed);
+		Assert.Equal(0, c.Buf_Index[place]);
 		Assert.Equal(0, c.num_new_balls);
 		Assert.Equal(0, GUIUtility.hotControl);
 	}
@@ -152,6 +179,17 @@ public class SceneJobsTests
 	}
 
 	[Fact]
+	public void ABombaIsNotPlacedWhenItsOnlyBallHoldsTheColourKill()
+	{
+		sc01_control_class c = Scene.Ready();
+		Scene.Board(c, 50, 1, 168, 6);
+		c.kill_place = 50;
+		c.bomba_est = c.color_kill_est = 0;
+		Assert.True(Scene.Ends(() => Program.Wait(45f)));
+		Assert.Equal(200, c.bomba_place);
+	}
+
+	[Fact]
 	public void HelpLaysOutItsLinesAndThePageButtonHidesThem()
 	{
 		Scene.Ready();
@@ -176,5 +214,26 @@ public class SceneJobsTests
 		Assert.False(help.gameObject.activeSelf);
 		Assert.All(help.List_help_stroka_1, line => Assert.False(line.activeSelf));
 		Assert.Contains("reset", Engine.soundsPlayed);
+	}
+
+	[Fact]
+	public void AHelpWordWiderThanALineTakesALineOfItsOwn()
+	{
+		Scene.Ready();
+		sc01_help_class help = Scene_sc01.page_button.transform.parent.GetComponent<sc01_help_class>();
+		string file = Path.Combine(Application.streamingAssetsPath, "Xml", "minigame_help.xml");
+		string shipped = File.ReadAllText(file);
+		string word = "https://example.org/" + new string('x', 60);
+		File.WriteAllText(file, shipped.Replace("Clear the board", word + " Clear the board"));
+		try
+		{
+			Assert.True(Scene.Ends(() => Program.Click(Scene_sc01.help_button)));
+		}
+		finally
+		{
+			File.WriteAllText(file, shipped);
+		}
+		Assert.Equal(word, help.List_help_stroka_1[0].GetComponent<TextMesh>().text);
+		Assert.StartsWith("Clear the board", help.List_help_stroka_1[1].GetComponent<TextMesh>().text);
 	}
 }
