@@ -47,6 +47,18 @@ public static class Scene
 		Program.ClickSide("left", 3);
 	}
 
+	/// <summary>Opens a level with only two kirpich on the board and lets the timer place one rassada.</summary>
+	public static sc01_control_class WithRassada()
+	{
+		sc01_control_class c = Ready();
+		Board(c, 0, 6, 168, 6);
+		c.rassada_est = 0;
+		c.num_rassada_max = 5;
+		c.Invoke("sc01_generate_rassada", 0f);
+		Program.Wait(0.5f);
+		return c;
+	}
+
 	/// <summary>Runs game steps and tells whether they ended within 20 s of real time, so a hang fails the test.</summary>
 	public static bool Ends(System.Action steps)
 	{

@@ -109,12 +109,7 @@ public class SceneJobsTests
 	[Fact]
 	public void ASlideOverARassadaSendsRedLightsThatAddBalls()
 	{
-		sc01_control_class c = Scene.Ready();
-		Scene.Board(c, 0, 6, 168, 6);
-		c.rassada_est = 0;
-		c.num_rassada_max = 5;
-		c.Invoke("sc01_generate_rassada", 0f);
-		Program.Wait(0.5f);
+		sc01_control_class c = Scene.WithRassada();
 		int row = c.rassada_place / 13;
 		Program.ClickSide("left", row);
 		for(int frames = 0; c.num_new_balls == 0 && frames < 60; frames++) Program.Wait(Program.frame);
@@ -130,12 +125,7 @@ public class SceneJobsTests
 	[Fact]
 	public void ARassadaWithOnlyItsOwnCellAndTheLandingCellFreeSendsNoLights()
 	{
-		sc01_control_class c = Scene.Ready();
-		Scene.Board(c, 0, 6, 168, 6);
-		c.rassada_est = 0;
-		c.num_rassada_max = 5;
-		c.Invoke("sc01_generate_rassada", 0f);
-		Program.Wait(0.5f);
+		sc01_control_class c = Scene.WithRassada();
 		int place = c.rassada_place / 13 * 13 + 1;
 		GameObject.FindGameObjectsWithTag("Minigame_fishka")[0].transform.position = new Vector3(c.Xpos_kletka[place], c.Ypos_kletka[place], 185f);
 		c.mas_rassada_place[0] = place;
