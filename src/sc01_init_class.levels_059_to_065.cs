@@ -11,7 +11,6 @@ using UnityEngine;
 
 using TexturePacker_Loader;
 public partial class sc01_init_class : MonoBehaviour {
-#region s59 iteration: 1
 	/// <summary>
 	/// Level 59 uses three colours and a num_rassada_max of 5. Eleven stepped loops put value 2 on
 	/// even indices in bands from 14–24 up to 144–154. The bands alternate between six cells and
@@ -68,8 +67,7 @@ public partial class sc01_init_class : MonoBehaviour {
 				}
 			}
 	}
-#endregion
-#region s60 iteration: 1
+
 	/// <summary>
 	/// Level 60 uses three colours and places every cell by hand, grouped by value. All cells with
 	/// value 1 have odd indices, and all cells with 2 or 3 have even indices. No index appears in
@@ -104,8 +102,7 @@ public partial class sc01_init_class : MonoBehaviour {
 				}
 			}
 	}
-#endregion
-#region s61 iteration: 1
+
 	/// <summary>
 	/// Level 61 uses three colours. Value 1 goes only on even indices, from 14 to 164. The odd
 	/// cells are split by index: cells up to 85 get 2, and cells from 91 on get 3. None of the
@@ -141,8 +138,7 @@ public partial class sc01_init_class : MonoBehaviour {
 				}
 			}
 	}
-#endregion
-#region s62 iteration: 1
+
 	/// <summary>
 	/// Level 62 uses two colours, the fewest of these levels, yet it places values 1, 2 and 6.
 	/// Value 6 is the only one larger than max_color, so mas_sprite must hold at least seven slots,
@@ -190,8 +186,7 @@ public partial class sc01_init_class : MonoBehaviour {
 				}
 			}
 	}
-#endregion
-#region s63 iteration: 2
+
 	/// <summary>
 	/// Level 63 is the only level here with four colours and a num_rassada_max of 1; every other
 	/// level uses 5. Values 1 to 4 are all placed. Values 1 and 3 fall only on odd indices, and 2
@@ -234,8 +229,7 @@ public partial class sc01_init_class : MonoBehaviour {
 				}
 			}
 	}
-#endregion
-#region s64 iteration: 2
+
 	/// <summary>
 	/// Level 64 uses three colours and builds its board with nine stepped loops, three for each
 	/// value, all on even indices. Value 2 fills 14–50, 3 fills 66–102 and 1 fills 118–154. This
@@ -276,8 +270,7 @@ public partial class sc01_init_class : MonoBehaviour {
 				}
 			}
 	}
-#endregion
-#region s65 iteration: 1
+
 	/// <summary>
 	/// Level 65 uses three colours. Value 1 goes only on odd indices, first by hand from 27 to 77,
 	/// then by six loops from 79 to 155. Values 2 and 3 go only on even indices, so they never
@@ -334,5 +327,4 @@ public partial class sc01_init_class : MonoBehaviour {
 				}
 			}
 	}
-#endregion
 }
