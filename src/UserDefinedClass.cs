@@ -12,7 +12,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using TexturePacker;
 using UnityEngine;
 
 public static class UserDefinedClass

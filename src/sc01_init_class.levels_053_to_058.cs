@@ -7,7 +7,6 @@
  * 6 into fixed rectangular runs of cells after placing its pieces.
  */
 using UnityEngine;
-using System.Xml.Serialization;
 
 public partial class sc01_init_class : MonoBehaviour {
 

@@ -9,7 +9,6 @@
  */
 using UnityEngine;
 
-using TexturePacker_Loader;
 public partial class sc01_init_class : MonoBehaviour {
 	/// <summary>
 	/// Level 59 uses three colours and a num_rassada_max of 5. Eleven stepped loops put value 2 on

@@ -8,10 +8,7 @@
  * The loop counter i is a class member shared by all these methods, not a local.
  */
 using UnityEngine;
-using Object = UnityEngine.Object;
-using Random = System.Random;
-#pragma warning disable 618
- 
+
 public partial class sc01_init_class : MonoBehaviour {
     /// <summary>
     /// Level 122 uses three colours and sets num_rassada_max to 5. It lays a checkerboard of codes

@@ -7,8 +7,6 @@
  * clears Buf_Index, so a cell a method does not write keeps whatever code it already held.
  */
 using UnityEngine;
-using TexturePacker;
-using UnityEngine.UI;
 
 public partial class sc01_init_class : MonoBehaviour {
 

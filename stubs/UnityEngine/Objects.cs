@@ -286,9 +286,3 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(string sceneName) { Engine.sceneToLoad = sceneName; }
     }
 }
-
-namespace UnityEngine.UI
-{
-    /// <summary>Only named in a `using` line; nothing of it is called.</summary>
-    public static class UIMarker { }
-}
