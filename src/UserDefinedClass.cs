@@ -24,7 +24,7 @@ public static class UserDefinedClass
     /// <summary>
     /// Written by GetSceneNameAfterVideo, which stores ManagerGlobaLFunc.Instance here.
     /// </summary>
-    private static ManagerGlobaLFunc PMClobalFunc;
+    private static ManagerGlobaLFunc PMGlobalFunc;
     public static bool F_minigame_run_from_mg_menu=false;
     
 	/// <summary>
@@ -601,13 +601,13 @@ public static class UserDefinedClass
 
 	/// <summary>
 	/// Returns string.Empty for every input. Its only other effect is caching
-	/// ManagerGlobaLFunc.Instance in PMClobalFunc.
+	/// ManagerGlobaLFunc.Instance in PMGlobalFunc.
 	/// </summary>
 	public static string GetSceneNameAfterVideo(string videoName)
 	{
 		string result = string.Empty;
 
-		PMClobalFunc = ManagerGlobaLFunc.Instance;
+		PMGlobalFunc = ManagerGlobaLFunc.Instance;
 		
 		
 

@@ -13,7 +13,7 @@ using UnityEngine;
 
 public class sc01_control_class : MonoBehaviour {
 
-	private ManagerGlobaLFunc PMClobalFunc;
+	private ManagerGlobaLFunc PMGlobalFunc;
 
 	/// <summary>
 	/// Taken from init_obj in Start; sc01_start_level asks it to fill the board for each new level.
@@ -218,13 +218,13 @@ public class sc01_control_class : MonoBehaviour {
 		num_rassada_max=10;
 		num_rassada=0;
 		
-		PMClobalFunc = ManagerGlobaLFunc.Instance;
+		PMGlobalFunc = ManagerGlobaLFunc.Instance;
 		
 		// Loaded only when it is missing, because ControlFinishGamesc30mg3 writes AchievStates
 		// into it before saving.
 		if(UserDefinedClass.PStrSave_scene_main_menu==null)
 		{
-			UserDefinedClass.PStrSave_scene_main_menu = (StructSave_main_menu)PMClobalFunc.GetSaveSceneStruct("main_menu"); 
+			UserDefinedClass.PStrSave_scene_main_menu = (StructSave_main_menu)PMGlobalFunc.GetSaveSceneStruct("main_menu"); 
 		}
 		
 		Pinit=init_obj.GetComponent<sc01_init_class>();
@@ -1438,7 +1438,7 @@ public class sc01_control_class : MonoBehaviour {
 			// The level advances both in the shared scene struct and locally before saving.
 			ManagerGlobaLFunc.PStrCurThrowScenes.level++;
 			level++;
-			PMClobalFunc.saveGame();
+			PMGlobalFunc.saveGame();
 			
 			// After level 150 the final dialog is shown and after_excellent leaves the scene 4 s
 			// later instead of starting a level.
@@ -1467,7 +1467,7 @@ public class sc01_control_class : MonoBehaviour {
 		
 		ManagerGlobaLFunc.PStrCurThrowScenes.level=1;
 		level=1;
-		PMClobalFunc.ExitCurrentSceneAndLoadNext("main_menu", false, true);
+		PMGlobalFunc.ExitCurrentSceneAndLoadNext("main_menu", false, true);
 	}
 	
 	/// <summary>

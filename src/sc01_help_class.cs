@@ -16,7 +16,7 @@ public class sc01_help_class : MonoBehaviour
 	public List<GameObject> List_help_stroka_7;
 
 	private int num_page;
-	private string text_atrrib;
+	private string text_attrib;
 	private string[] bufWords;
 	private string firstStepinRow;
 	private string secondStepinRow;
@@ -94,10 +94,10 @@ public class sc01_help_class : MonoBehaviour
 		xml_processing.ReadTagFromXmlFile(En_typeXml.minigame_help, "help_stroka1");
 		if (xml_processing.GetLastXmlOperState())
 		{
-			text_atrrib = xml_processing.GetXmlAttrValue("text");
+			text_attrib = xml_processing.GetXmlAttrValue("text");
 			
 			// Splits on single spaces only.
-			bufWords = text_atrrib.Split(new char[] {' '});
+			bufWords = text_attrib.Split(new char[] {' '});
 			
 			i = 0;
 			j = 0;
@@ -172,9 +172,9 @@ public class sc01_help_class : MonoBehaviour
 		xml_processing.ReadTagFromXmlFile(En_typeXml.minigame_help, "help_stroka2");
 		if(xml_processing.GetLastXmlOperState())
 		{
-			text_atrrib = xml_processing.GetXmlAttrValue("text");
+			text_attrib = xml_processing.GetXmlAttrValue("text");
 			
-			bufWords = text_atrrib.Split(new char[] {' '});
+			bufWords = text_attrib.Split(new char[] {' '});
 			
 			i = 0;
 			j = 0;
@@ -242,9 +242,9 @@ public class sc01_help_class : MonoBehaviour
 		xml_processing.ReadTagFromXmlFile(En_typeXml.minigame_help, "help_stroka4");
 		if(xml_processing.GetLastXmlOperState())
 		{
-			text_atrrib = xml_processing.GetXmlAttrValue("text");
+			text_attrib = xml_processing.GetXmlAttrValue("text");
 			
-			bufWords = text_atrrib.Split(new char[] {' '});
+			bufWords = text_attrib.Split(new char[] {' '});
 			
 			i = 0;
 			j = 0;
@@ -310,9 +310,9 @@ public class sc01_help_class : MonoBehaviour
 		xml_processing.ReadTagFromXmlFile(En_typeXml.minigame_help, "help_stroka6");
 		if(xml_processing.GetLastXmlOperState())
 		{
-			text_atrrib = xml_processing.GetXmlAttrValue("text");
+			text_attrib = xml_processing.GetXmlAttrValue("text");
 			
-			bufWords = text_atrrib.Split(new char[] {' '});
+			bufWords = text_attrib.Split(new char[] {' '});
 			
 			i = 0;
 			j = 0;
@@ -378,9 +378,9 @@ public class sc01_help_class : MonoBehaviour
 		xml_processing.ReadTagFromXmlFile(En_typeXml.minigame_help, "help_stroka7");
 		if(xml_processing.GetLastXmlOperState())
 		{
-			text_atrrib = xml_processing.GetXmlAttrValue("text");
+			text_attrib = xml_processing.GetXmlAttrValue("text");
 			
-			bufWords = text_atrrib.Split(new char[] {' '});
+			bufWords = text_attrib.Split(new char[] {' '});
 			
 			i = 0;
 			j = 0;

@@ -23,7 +23,7 @@ public class sc01_svet_class : MonoBehaviour
 	private float move_distance;
 	private float move_time;
 
-	private float angel;
+	private float angle;
 
     // Use this for initialization
     void Start () {
@@ -40,9 +40,9 @@ public class sc01_svet_class : MonoBehaviour
 		// Atan2(-dx, dy) measures the angle from the +y axis, so the sprite's up direction points
 		// at the target, and 57.29578 converts radians to degrees. A move straight right (dx 1, dy
 		// 0) gives -90 degrees.
-		angel = Mathf.Atan2(pos_begin.x - pos_end.x,pos_end.y - pos_begin.y );
-		angel = angel* 57.29578f;
-		this.gameObject.transform.rotation = Quaternion.Euler(0, 0, angel);
+		angle = Mathf.Atan2(pos_begin.x - pos_end.x,pos_end.y - pos_begin.y );
+		angle = angle* 57.29578f;
+		this.gameObject.transform.rotation = Quaternion.Euler(0, 0, angle);
 	}
 
 	// Update is called once per frame

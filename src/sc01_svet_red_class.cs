@@ -22,7 +22,7 @@ public class sc01_svet_red_class : MonoBehaviour
 	private float move_distance;
 	private float move_time;
 
-	private float angel;
+	private float angle;
 
     // Use this for initialization
     void Start () {
@@ -36,9 +36,9 @@ public class sc01_svet_red_class : MonoBehaviour
 		startMoveTime = Time.time;
 		f_move = 1;
 
-		angel = Mathf.Atan2(pos_begin.x - pos_end.x,pos_end.y - pos_begin.y );
-		angel = angel* 57.29578f;
-		this.gameObject.transform.rotation = Quaternion.Euler(0, 0, angel);
+		angle = Mathf.Atan2(pos_begin.x - pos_end.x,pos_end.y - pos_begin.y );
+		angle = angle* 57.29578f;
+		this.gameObject.transform.rotation = Quaternion.Euler(0, 0, angle);
 	}
 
 	// Update is called once per frame

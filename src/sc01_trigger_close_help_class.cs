@@ -15,10 +15,10 @@ public class sc01_trigger_close_help_class : MonoBehaviour
     public Sprite reset_push;
     public Sprite reset_glow;
     public Sprite reset_normal;
-    private ManagerGlobaLFunc PMClobalFunc;
+    private ManagerGlobaLFunc PMGlobalFunc;
     // Use this for initialization
     void Start () {
-		PMClobalFunc = ManagerGlobaLFunc.Instance;
+		PMGlobalFunc = ManagerGlobaLFunc.Instance;
 		Psc01_help_class = ObjCtrlHelp.GetComponent<sc01_help_class>();
 	}
 	

@@ -16,10 +16,10 @@ public class sc01_trigger_help_class : MonoBehaviour
     public Sprite reset_push;
     public Sprite reset_glow;
     public Sprite reset_normal;
-    private ManagerGlobaLFunc PMClobalFunc;
+    private ManagerGlobaLFunc PMGlobalFunc;
     // Use this for initialization
     void Start () {
-		PMClobalFunc = ManagerGlobaLFunc.Instance;
+		PMGlobalFunc = ManagerGlobaLFunc.Instance;
 		Psc01_control_class = ObjCtrlMinigame.GetComponent<sc01_control_class>();
 	}
 	
