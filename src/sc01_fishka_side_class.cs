@@ -53,39 +53,39 @@ public class sc01_fishka_side_class : MonoBehaviour
 	{
 		if(coll.gameObject.GetComponent<sc01_grib_class>() != null)
 		{
-			int k1 = 0;
+			int num_svet = 0;
 			// Counts occupied cells holding a value from 1 to 5, skipping the bomb and kill cells;
 			// at most 10 of them get a light below.
 			for(int i=0;i<=168;i++)
 			{
 				if(Pcntr.Buf_Index[i] > 0 && Pcntr.Buf_Index[i] <= 5 && Pcntr.bomba_place != i && Pcntr.kill_place != i)
 				{
-					k1++;
+					num_svet++;
 				}
 			}
-			if(k1 >= 10)
+			if(num_svet >= 10)
 			{
-				k1 = 10;
+				num_svet = 10;
 			}
-			Pcntr.num_new_balls += k1; 
-			for(int i=0;i<k1;i++)
+			Pcntr.num_new_balls += num_svet; 
+			for(int i=0;i<num_svet;i++)
 			{
 				// Random.Range with ints excludes the upper bound, so picks span 0–168. A pick
 				// must hold colour 1–5 and not be the kill or bomb cell, as counted above, so
-				// the retry loop ends whenever k1 > 0. The same cell can be picked more than once.
-				int kkk = Random.Range(0,169);
-				while(Pcntr.Buf_Index[kkk] < 1 || Pcntr.Buf_Index[kkk] > 5 || (kkk == Pcntr.kill_place || kkk == Pcntr.bomba_place))
+				// the retry loop ends whenever num_svet > 0. The same cell can be picked more than once.
+				int svet_place = Random.Range(0,169);
+				while(Pcntr.Buf_Index[svet_place] < 1 || Pcntr.Buf_Index[svet_place] > 5 || (svet_place == Pcntr.kill_place || svet_place == Pcntr.bomba_place))
 				{
-					kkk = Random.Range(0,169);
+					svet_place = Random.Range(0,169);
 				}
 				// The light starts at the bonus object's position and flies to the chosen cell at
 				// z 180; new_place is assigned after start_move is called.
 				GameObject svet_gen = (GameObject)Instantiate(svet_temp);
 				svet_gen.transform.position = coll.gameObject.transform.position;
 				svet_gen.GetComponent<sc01_svet_class>().pos_begin = svet_gen.transform.position;
-				svet_gen.GetComponent<sc01_svet_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[kkk],Pcntr.Ypos_kletka[kkk],180);
+				svet_gen.GetComponent<sc01_svet_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[svet_place],Pcntr.Ypos_kletka[svet_place],180);
 				svet_gen.GetComponent<sc01_svet_class>().start_move();
-				svet_gen.GetComponent<sc01_svet_class>().new_place = kkk;
+				svet_gen.GetComponent<sc01_svet_class>().new_place = svet_place;
 			}
 			
 			
@@ -98,9 +98,9 @@ public class sc01_fishka_side_class : MonoBehaviour
 		}
 		if(coll.gameObject.GetComponent<sc01_rassada_class>() != null)
 		{
-			int kkk;
+			int svet_place;
 			int num_check;
-			int k1 = 0;
+			int num_svet = 0;
 			// Indices 14–154 minus columns 0 and 12 cover rows 1–11, columns 1–11. Example: 27 is
 			// row 2, column 1 and counts if empty; 25 is column 12 and is skipped. Only the cells
 			// that the pick below accepts are counted, so it always finds one.
@@ -109,39 +109,39 @@ public class sc01_fishka_side_class : MonoBehaviour
 				if(Pcntr.Buf_Index[i] == 0 && i%13 != 0 && i%13 != 12 && i != Pcntr.grib_place && i != index_next
 				   && System.Array.IndexOf(Pcntr.mas_rassada_place, i, 0, Pcntr.num_rassada) < 0)
 				{
-					k1++;
+					num_svet++;
 				}
 			}
-			if(k1 >= 10)
+			if(num_svet >= 10)
 			{
-				k1 = 10;
+				num_svet = 10;
 			}
-			Pcntr.num_new_balls += k1;
-			for(int i=0;i<k1;i++)
+			Pcntr.num_new_balls += num_svet;
+			for(int i=0;i<num_svet;i++)
 			{
 				int flag = 0;
 				// A candidate is rejected if it is occupied, in column 0 or 12, listed in the
 				// first num_rassada entries of mas_rassada_place, equal to the grib cell, or equal
 				// to index_next. The list scan is repeated for each new candidate.
-				kkk = Random.Range(14,155);
+				svet_place = Random.Range(14,155);
 				num_check = 0;
 				while(num_check < Pcntr.num_rassada)
 				{
-					if(kkk == Pcntr.mas_rassada_place[num_check])
+					if(svet_place == Pcntr.mas_rassada_place[num_check])
 					{
 						flag = 1;
 					}
 					num_check++;
 				}
-				while(Pcntr.Buf_Index[kkk] != 0 || kkk%13 == 0 || kkk%13 == 12 || flag == 1
-				      || kkk == Pcntr.grib_place || kkk == index_next)
+				while(Pcntr.Buf_Index[svet_place] != 0 || svet_place%13 == 0 || svet_place%13 == 12 || flag == 1
+				      || svet_place == Pcntr.grib_place || svet_place == index_next)
 				{
 					flag = 0;
-					kkk = Random.Range(14,155);
+					svet_place = Random.Range(14,155);
 					num_check = 0;
 					while(num_check < Pcntr.num_rassada)
 					{
-						if(kkk == Pcntr.mas_rassada_place[num_check])
+						if(svet_place == Pcntr.mas_rassada_place[num_check])
 						{
 							flag = 1;
 						}
@@ -151,13 +151,13 @@ public class sc01_fishka_side_class : MonoBehaviour
 				GameObject svet_gen_red = (GameObject)Instantiate(svet_red_temp);
 				svet_gen_red.transform.position = gameObject.transform.position;
 				svet_gen_red.GetComponent<sc01_svet_red_class>().pos_begin = svet_gen_red.transform.position;
-				svet_gen_red.GetComponent<sc01_svet_red_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[kkk],Pcntr.Ypos_kletka[kkk],180);
+				svet_gen_red.GetComponent<sc01_svet_red_class>().pos_end = new Vector3(Pcntr.Xpos_kletka[svet_place],Pcntr.Ypos_kletka[svet_place],180);
 				svet_gen_red.GetComponent<sc01_svet_red_class>().start_move();
 				// Colour is drawn from 1..max_color. If the target is ±1 or ±13 from the kill cell
 				// and matches its colour, the colour is shifted down by one, wrapping 1 to
 				// max_color. Example: max_color 4, kill colour 1, draw 1 → 4.
 				int new_color_red = Random.Range(1,Pcntr.max_color+1);
-				if(kkk+1 == Pcntr.kill_place || kkk-1 == Pcntr.kill_place || kkk-13 == Pcntr.kill_place || kkk+13 == Pcntr.kill_place)
+				if(svet_place+1 == Pcntr.kill_place || svet_place-1 == Pcntr.kill_place || svet_place-13 == Pcntr.kill_place || svet_place+13 == Pcntr.kill_place)
 				{
 					if(new_color_red == Pcntr.Buf_Index[Pcntr.kill_place])//убью плитку
 					{
@@ -168,10 +168,10 @@ public class sc01_fishka_side_class : MonoBehaviour
 					}
 				}
 				svet_gen_red.GetComponent<sc01_svet_red_class>().new_color = new_color_red;
-				svet_gen_red.GetComponent<sc01_svet_red_class>().new_place = kkk;
+				svet_gen_red.GetComponent<sc01_svet_red_class>().new_place = svet_place;
 				// The colour is written now, before the light arrives, so the cell counts as
 				// occupied and later picks in this loop skip it.
-				Pcntr.Buf_Index[kkk] = new_color_red;
+				Pcntr.Buf_Index[svet_place] = new_color_red;
 				Color color_red = svet_gen_red.GetComponent<SpriteRenderer>().color;
 				// Colours 1–4 tint the light yellow, green, red and cyan, keeping its alpha; any
 				// other value leaves the prefab's colour.
