@@ -38,10 +38,10 @@ public class sc01_svet_class : MonoBehaviour
 		f_move = 1;
 
 		// Atan2(-dx, dy) measures the angle from the +y axis, so the sprite's up direction points
-		// at the target, and 57.29578 converts radians to degrees. A move straight right (dx 1, dy
-		// 0) gives -90 degrees.
+		// at the target, and Mathf.Rad2Deg converts radians to degrees. A move straight right (dx 1,
+		// dy 0) gives -90 degrees.
 		angle = Mathf.Atan2(pos_begin.x - pos_end.x,pos_end.y - pos_begin.y );
-		angle = angle* 57.29578f;
+		angle = angle* Mathf.Rad2Deg;
 		this.gameObject.transform.rotation = Quaternion.Euler(0, 0, angle);
 	}
 

@@ -37,7 +37,7 @@ public class sc01_svet_red_class : MonoBehaviour
 		f_move = 1;
 
 		angle = Mathf.Atan2(pos_begin.x - pos_end.x,pos_end.y - pos_begin.y );
-		angle = angle* 57.29578f;
+		angle = angle* Mathf.Rad2Deg;
 		this.gameObject.transform.rotation = Quaternion.Euler(0, 0, angle);
 	}
 

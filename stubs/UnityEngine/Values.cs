@@ -91,6 +91,8 @@ namespace UnityEngine
 
     public static class Mathf
     {
+        public const float Rad2Deg = 57.29578f;
+
         public static float Atan2(float y, float x) { return (float)Math.Atan2(y, x); }
 
         public static float Clamp01(float value) { return value < 0f ? 0f : (value > 1f ? 1f : value); }
