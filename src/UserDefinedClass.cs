@@ -161,7 +161,7 @@ public static class UserDefinedClass
 	            // num1 = 3 and num2 = 12, and the result is "47 48 50 49". If either part is not
 	            // numeric, int.Parse throws FormatException.
 	            num1 = int.Parse(sceneName.Substring(sceneName.Length - 1));
-	            scene = (sceneName.Replace("scene", string.Empty));
+	            scene = sceneName.Replace("scene", string.Empty);
 	            num2 = int.Parse(scene.Remove(2));
 	            // The order of the tests matters. Scenes 10 and 15 are checked before the 7..16
 	            // range, so they use their own tables, and scene numbers from 17 up fall to the
@@ -232,17 +232,17 @@ public static class UserDefinedClass
 	                    // index_frames is 1, 2 or 3 and selects one of three orderings of the same
 	                    // four tracks.
 	                    index_frames = UnityEngine.Random.Range(1, 4);
-	                    if (index_frames == 1) musicDiapazon = ("47 48 11 50");
-	                    else if (index_frames == 2) musicDiapazon = ("48 11 47 50");
-	                    else if (index_frames == 3) musicDiapazon = ("11 47 48 50");
+	                    if (index_frames == 1) musicDiapazon = "47 48 11 50";
+	                    else if (index_frames == 2) musicDiapazon = "48 11 47 50";
+	                    else if (index_frames == 3) musicDiapazon = "11 47 48 50";
 	                    break;
                         
 	                case 2:
 	                    musicDiapazon = "47 48 49 50";
 	                    index_frames = UnityEngine.Random.Range(1, 4);
-	                    if (index_frames == 1) musicDiapazon = ("47 48 49 50");
-	                    else if (index_frames == 2) musicDiapazon = ("48 49 47 50");
-	                    else if (index_frames == 3) musicDiapazon = ("49 47 48 50");
+	                    if (index_frames == 1) musicDiapazon = "47 48 49 50";
+	                    else if (index_frames == 2) musicDiapazon = "48 49 47 50";
+	                    else if (index_frames == 3) musicDiapazon = "49 47 48 50";
 	                    break;
                         
 	                case 3:
@@ -260,17 +260,17 @@ public static class UserDefinedClass
 	                case 1:
 	                    musicDiapazon = "15 11 35 27";
 	                    index_frames = UnityEngine.Random.Range(1, 4);
-	                    if (index_frames == 1) musicDiapazon = ("15 11 35 27");
-	                    else if (index_frames == 2) musicDiapazon = ("11 15 35 27");
-	                    else if (index_frames == 3) musicDiapazon = ("35 27 15 11");
+	                    if (index_frames == 1) musicDiapazon = "15 11 35 27";
+	                    else if (index_frames == 2) musicDiapazon = "11 15 35 27";
+	                    else if (index_frames == 3) musicDiapazon = "35 27 15 11";
 	                    break;
                         
 	                case 2:
 	                    musicDiapazon = "47 48 49 50";
 	                    index_frames = UnityEngine.Random.Range(1, 4);
-	                    if (index_frames == 1) musicDiapazon = ("15 11 35 27");
-	                    else if (index_frames == 2) musicDiapazon = ("11 15 35 27");
-	                    else if (index_frames == 3) musicDiapazon = ("35 27 15 11");
+	                    if (index_frames == 1) musicDiapazon = "15 11 35 27";
+	                    else if (index_frames == 2) musicDiapazon = "11 15 35 27";
+	                    else if (index_frames == 3) musicDiapazon = "35 27 15 11";
 	                    break;
                         
 	                case 3:
@@ -605,13 +605,9 @@ public static class UserDefinedClass
 	/// </summary>
 	public static string GetSceneNameAfterVideo(string videoName)
 	{
-		string result = string.Empty;
-
 		PMGlobalFunc = ManagerGlobaLFunc.Instance;
-		
-		
 
-		return result;
+		return string.Empty;
 	}
 
 	/// <summary>
@@ -947,17 +943,11 @@ public static class UserDefinedClass
     }//GetStartMapPosition
     
 	/// <summary>
-	/// Returns string.Empty for every input; the ManagerGlobaLFunc.Instance read does not affect
-	/// the result.
+	/// Returns string.Empty for every input.
 	/// </summary>
 	public static string GetSceneStateOnMap(string nameAskingState)
 	{
-		string result = string.Empty;
-
-
-		ManagerGlobaLFunc pManagerGlobaLFunc = ManagerGlobaLFunc.Instance;
-
-		return result;
+		return string.Empty;
 	}
 
 	/// <summary>

@@ -665,7 +665,6 @@ public class sc01_control_class : MonoBehaviour {
 		
 		GameObject fishka_second=my_fishka.fishka_second;
 
-		my_fishka=fishka.GetComponent<sc01_fishka_side_class>();
 		other_fishka=fishka_second.GetComponent<sc01_fishka_side_class>();
 
 		// Stores the colour both in the view and in Buf_Index, which the match scan reads.

@@ -24,7 +24,7 @@ public class sc01_trigger_close_help_class : MonoBehaviour
 	
 	void OnMouseDown()  {
 		if (TimeMDownFireOnce + 0.11 < Time.time) {
-            if ( (GUIUtility.hotControl == 0) ) {
+            if (GUIUtility.hotControl == 0) {
                 ManagerSound.PlaySound("reset",2);
                 this.gameObject.GetComponent<SpriteRenderer>().sprite = reset_push;
                 Invoke("reset_back",0.2f);

@@ -25,7 +25,7 @@ public class sc01_trigger_help_class : MonoBehaviour
 	
 	void OnMouseDown()  {
 		if (TimeMDownFireOnce + 0.11 < Time.time) {
-            if ( (GUIUtility.hotControl == 0) ) {
+            if (GUIUtility.hotControl == 0) {
                 this.gameObject.GetComponent<SpriteRenderer>().sprite = reset_push;
                 Invoke("reset_back",0.2f);
 				ManagerSound.PlaySound("reset",2);
